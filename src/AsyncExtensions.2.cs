@@ -10,22 +10,15 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq.Expressions;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Threading.Tasks;
 using Photon.Client;
 using Photon.Realtime;
-using UnityEngine;
 
 namespace Photon.Realtime;
 

@@ -12,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Photon.Realtime

@@ -17,56 +17,6 @@ namespace Photon.Realtime;
 public partial class RealtimeClient : Il2CppSystem.Object
 {
 	/// <summary>
-	/// Native method handle that RemoveCallbackTarget passes straight to il2cpp_runtime_invoke,
-	/// with no virtual lookup.
-	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr_RemoveCallbackTarget_Public_Void_Object_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_UpdateCallbackTargets_FamOrAssem_Void_0;
-
-	/// <summary>
-	/// Used only as the base slot for il2cpp_object_get_virtual_method, not invoked directly,
-	/// because OpGetRegions dispatches virtually.
-	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr_OpGetRegions_Public_Virtual_New_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpFindFriends_Public_Boolean_Il2CppStringArray_FindFriendsArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpJoinLobby_Public_Virtual_New_Boolean_TypedLobby_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpLeaveLobby_Public_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpJoinRandomRoom_Public_Boolean_JoinRandomRoomArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpJoinRandomOrCreateRoom_Public_Boolean_JoinRandomRoomArgs_EnterRoomArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpCreateRoom_Public_Boolean_EnterRoomArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpJoinOrCreateRoom_Public_Boolean_EnterRoomArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpJoinRoom_Public_Boolean_EnterRoomArgs_0;
-
-	/// <summary>
-	/// Handle for OpCreateRoomIntern; the public managed wrapper reaches this native method by
-	/// handle, so access modifiers in the native class do not limit the call.
-	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr_OpCreateRoomIntern_Private_Boolean_EnterRoomArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpJoinRoomIntern_Private_Boolean_EnterRoomArgs_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpRejoinRoom_Public_Boolean_String_Object_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpSetCustomPropertiesOfRoom_Public_Boolean_PhotonHashtable_PhotonHashtable_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OpSetPropertiesOfRoom_FamOrAssem_Boolean_PhotonHashtable_PhotonHashtable_0;
-
-	/// <summary>
-	/// Base handle for OpChangeGroups, resolved per object before invocation just like the
-	/// OpGetRegions and OpJoinLobby handles.
-	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr_OpChangeGroups_Public_Virtual_New_Boolean_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0;
-
-	/// <summary>
 	/// Removes a registered callback target on the native client. The target pointer is packed into
 	/// a one-slot argument array and no value is returned.
 	/// </summary>

@@ -15,7 +15,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections;
 using System;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 
 namespace Photon.Realtime
 {

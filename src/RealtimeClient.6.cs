@@ -14,7 +14,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Photon.Client;
 using System.Runtime.CompilerServices;
 
@@ -28,6 +27,17 @@ namespace Photon.Realtime
         /// pointer must refer to a live instance of the matching native class.
         /// </summary>
         public RealtimeClient(IntPtr pointer) : base(pointer) {}
+
+        /// <summary>
+        /// Creates a new native client for the given protocol and runs its native constructor.
+        /// </summary>
+        public unsafe RealtimeClient(Photon.Client.ConnectionProtocol protocol) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RealtimeClient>.NativeClassPtr))
+        {
+            IntPtr* __params = stackalloc IntPtr[1];
+            __params[0] = (IntPtr)(&protocol);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr__ctor_Public_Void_ConnectionProtocol_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out IntPtr exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         #endregion
 
         #region Properties

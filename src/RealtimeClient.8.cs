@@ -11,7 +11,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -23,8 +22,6 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Text;
 using Il2CppSystem.Threading;
 using Photon.Client;
-using UnityEngine;
-using UnityEngine.Events;
 
 namespace Photon.Realtime
 {

@@ -9,11 +9,11 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 
 namespace Photon.Realtime;
 
+/// <summary>Sent by the Master Server when a client is placed in a lobby. This will contain counters for players and games.</summary>
 public class TypedLobbyInfo : TypedLobby
 {
 	private static readonly IntPtr NativeFieldInfoPtr__PlayerCount_k__BackingField;
@@ -49,6 +49,7 @@ public class TypedLobbyInfo : TypedLobby
 		TypedLobbyInfo.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TypedLobbyInfo>.NativeClassPtr, 100663723);
 	}
 
+	/// <summary>Count of players total.</summary>
 	public unsafe int PlayerCount
 	{
 		[CallerCount(1)]

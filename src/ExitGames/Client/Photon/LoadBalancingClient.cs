@@ -18,6 +18,15 @@ public class LoadBalancingClient : RealtimeClient
 	{
 	}
 
+	public unsafe LoadBalancingClient(global::Photon.Client.ConnectionProtocol protocol)
+		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr))
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&protocol);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConnectionProtocol_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static LoadBalancingClient()
 	{
 		Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("Photon.Realtime.dll", "ExitGames.Client.Photon", "LoadBalancingClient");

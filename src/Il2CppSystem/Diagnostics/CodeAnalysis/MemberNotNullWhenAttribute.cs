@@ -8,7 +8,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -106,6 +105,21 @@ public sealed partial class MemberNotNullWhenAttribute : Il2CppSystem.Attribute
 			// native garbage collector records the new reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Members_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	/// <summary>
+	/// Allocates a native attribute and runs its native constructor with the flag and the native
+	/// name array.
+	/// </summary>
+	public unsafe MemberNotNullWhenAttribute(bool returnValue, Il2CppStringArray members)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemberNotNullWhenAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&returnValue);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(members);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -1,0 +1,10 @@
+/*
+ * The values of the native client's connection and workflow state. The enum keeps the native value's 32-bit size, because the wrappers read
+ * it in place from native fields and unboxed results.
+ */
+namespace Photon.Realtime
+{
+    public enum ClientState
+    {
+    }
+}

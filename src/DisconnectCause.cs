@@ -1,0 +1,10 @@
+/*
+ * The values of why a native client was disconnected. The enum keeps the native value's 32-bit size, because the wrappers read
+ * it in place from native fields and unboxed results.
+ */
+namespace Photon.Realtime
+{
+    public enum DisconnectCause
+    {
+    }
+}

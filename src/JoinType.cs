@@ -1,0 +1,10 @@
+/*
+ * The values of how a native client last entered a room. The enum keeps the native value's 32-bit size, because the wrappers read
+ * it in place from native fields and unboxed results.
+ */
+namespace Photon.Realtime
+{
+    public enum JoinType
+    {
+    }
+}
