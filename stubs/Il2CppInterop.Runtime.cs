@@ -35,8 +35,13 @@ namespace Il2CppInterop.Runtime
 
         public static uint il2cpp_field_get_offset(IntPtr field) => (uint)NativeHost.FieldOf(field).Offset;
 
+        // Copies as many bytes as the field holds, so a 4-byte enum or int is read in place.
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
-            => *(IntPtr*)value = NativeHost.Static(NativeHost.FieldOf(field));
+        {
+            var info = NativeHost.FieldOf(field);
+            fixed (IntPtr* storage = &NativeHost.Static(info))
+                Buffer.MemoryCopy(storage, value, info.Size, info.Size);
+        }
 
         // Reference-typed statics take the object pointer itself, as the wrappers pass it.
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)

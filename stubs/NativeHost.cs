@@ -16,6 +16,13 @@ namespace Il2CppInterop.HostStandIn
     /// <summary>Host-side body of a native method: receives the instance and the argument pointers.</summary>
     public unsafe delegate IntPtr NativeMethod(IntPtr instance, void** args);
 
+    /// <summary>Thrown by a handler to raise a given native exception object.</summary>
+    public sealed class NativeThrow : Exception
+    {
+        public readonly IntPtr Object;
+        public NativeThrow(IntPtr exception) { Object = exception; }
+    }
+
     public sealed class NativeClass
     {
         public IntPtr Handle, TypeHandle;
@@ -189,6 +196,7 @@ namespace Il2CppInterop.HostStandIn
             var body = MethodOf(method).Body;
             if (body == null) return IntPtr.Zero;
             try { return body(obj, args); }
+            catch (NativeThrow t) { exception = t.Object; return IntPtr.Zero; }
             catch (Exception e) { exception = NewException(e.Message); return IntPtr.Zero; }
         }
 
