@@ -15,6 +15,8 @@ static unsafe class Native
         Cls("TypedLobbyInfo").Parent = Cls("TypedLobby");
         Cls("EnterRoomParams").Parent = Cls("EnterRoomArgs");
         Cls("OpJoinRandomRoomParams").Parent = Cls("JoinRandomRoomArgs");
+        Cls("FindFriendsOptions").Parent = Cls("FindFriendsArgs");
+        Cls("Room").Parent = Cls("RoomInfo");
         foreach (var e in new[] { "OperationException", "DisconnectException", "OperationStartException", "OperationTimeoutException", "AuthenticationFailedException" })
             Cls(e).Parent = NativeHost.ExceptionClass;
         NativeHost.Field(Cls("Log"), "LogPrefix", 4);
