@@ -61,8 +61,7 @@ public unsafe class LobbyTests
     [Fact]
     public void JoinAndLeaveLobby_PassTheLobby_AndCurrentLobbyCarriesTheInfoCounts()
     {
-        On("RealtimeClient", 100663893, (s, a) => IntPtr.Zero);
-        var client = new RealtimeClient((ConnectionProtocol)0);
+        var client = NewClient();
         string joined = null;
         On("RealtimeClient", 100663940, (self, a) =>
         {

@@ -27,5 +27,10 @@ static unsafe class Native
     public static ref IntPtr At(IntPtr obj, string cls, string field) => ref *(IntPtr*)(obj + NativeHost.Field(Cls(cls), field).Offset);
     public static string ClassName(void* obj) => obj == null ? null : NativeHost.ClassOfObject((IntPtr)obj).Name;
     public static IntPtr True => NativeHost.Box(true);
+    public static RealtimeClient NewClient()
+    {
+        On("RealtimeClient", 100663893, (s, a) => IntPtr.Zero);
+        return new RealtimeClient((Photon.Client.ConnectionProtocol)0);
+    }
     public static IntPtr New(string name, string ns = "Photon.Realtime") => NativeHost.New(Cls(name, ns));
 }

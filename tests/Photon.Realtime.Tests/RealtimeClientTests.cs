@@ -12,12 +12,6 @@ namespace Photon.Realtime.Tests;
 
 public unsafe class RealtimeClientTests
 {
-    static RealtimeClient NewClient()
-    {
-        On("RealtimeClient", 100663893, (self, a) => IntPtr.Zero);
-        return new RealtimeClient((ConnectionProtocol)0);
-    }
-
     [Fact]
     public void Constructor_RunsNativeConstructorWithProtocol()
     {

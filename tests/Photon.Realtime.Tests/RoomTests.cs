@@ -12,12 +12,6 @@ namespace Photon.Realtime.Tests;
 
 public unsafe class RoomTests
 {
-    static RealtimeClient NewClient()
-    {
-        On("RealtimeClient", 100663893, (s, a) => IntPtr.Zero);
-        return new RealtimeClient((ConnectionProtocol)0);
-    }
-
     [Fact]
     public void EnterRoomOperations_EachReachItsOwnNativeMethod_WithTheArgumentObject()
     {

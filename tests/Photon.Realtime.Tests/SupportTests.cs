@@ -73,8 +73,7 @@ public unsafe class SupportTests
     [Fact]
     public void ConnectionServiceScope_PassesTheClient_AndNullConfigAsZero()
     {
-        On("RealtimeClient", 100663893, (s, a) => IntPtr.Zero);
-        var client = new RealtimeClient((ConnectionProtocol)0);
+        var client = NewClient();
         var seen = new List<IntPtr>();
         On("ConnectionServiceScope", 100663475, (self, a) => { seen.Add((IntPtr)a[0]); seen.Add((IntPtr)a[1]); return IntPtr.Zero; });
         On("ConnectionServiceScope", 100663476, (self, a) => { seen.Add(self); return IntPtr.Zero; });
