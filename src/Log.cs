@@ -199,6 +199,9 @@ public abstract class Log : Il2CppSystem.Object
 		// The assembly file name, namespace and class name must match the native names exactly for
 		// the class to be found.
 		Il2CppClassPointerStore<Log>.NativeClassPtr = IL2CPP.GetIl2CppClass("Photon.Realtime.dll", "Photon.Realtime", "Log");
+		// Runs the native static initializer, so the static fields below hold their initial values
+		// even when managed code reads them before native code has used the class.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Log>.NativeClassPtr);
 		// Fields are found by their native names, which must match exactly, including the
 		// lowercase on* names.
 		Log.NativeFieldInfoPtr_LogPrefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Log>.NativeClassPtr, "LogPrefix");

@@ -20,6 +20,7 @@ static unsafe class Native
         foreach (var e in new[] { "OperationException", "DisconnectException", "OperationStartException", "OperationTimeoutException", "AuthenticationFailedException" })
             Cls(e).Parent = NativeHost.ExceptionClass;
         NativeHost.Field(Cls("Log"), "LogPrefix", 4);
+        Cls("Log").Initializer = () => NativeHost.Static(NativeHost.Field(Cls("Log"), "prefixesBuilder")) = NativeHost.New(NativeHost.Class("mscorlib.dll", "System.Text", "StringBuilder"));
     }
 
     public static NativeClass Cls(string name, string ns = "Photon.Realtime") => NativeHost.Class("Photon.Realtime.dll", ns, name);

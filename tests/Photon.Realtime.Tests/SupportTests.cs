@@ -16,6 +16,7 @@ public unsafe class SupportTests
     [Fact]
     public void LogInit_StoresTheOutputsInNativeStatics_ThatCallTheModsDelegates()
     {
+        Assert.NotNull(Log.prefixesBuilder);
         string[] slots = { "onError", "onWarn", "onInfo", "onDebug", "onException" };
         On("Log", 100663736, (self, a) =>
         {
