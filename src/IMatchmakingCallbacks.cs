@@ -57,47 +57,47 @@ public class IMatchmakingCallbacks : Il2CppObjectBase
 		// The result is discarded. The call only checks that this wrapper holds a native object
 		// before any native work starts.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc_31975350 = default(nint);
+		nint exc = default(nint);
 		// The friend list is passed in a one-slot argument array, with a null list becoming 0.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(friendList);
 		// il2cpp_object_get_virtual_method maps the interface's abstract method handle to the
 		// implementation on this object's concrete class. That concrete implementation is what
 		// gets invoked, not the abstract slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnFriendListUpdate_Public_Abstract_Virtual_New_Void_List_1_FriendInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_31975350);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975350);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnFriendListUpdate_Public_Abstract_Virtual_New_Void_List_1_FriendInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe void OnCreatedRoom()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc_31975351 = default(nint);
+		nint exc = default(nint);
 		// The callback takes no arguments, so null replaces the argument array.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnCreatedRoom_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_31975351);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975351);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnCreatedRoom_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe void OnJoinedRoom()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc_31975352 = default(nint);
+		nint exc = default(nint);
 		// Dispatch here also goes through the object's own class, so the implementing native type
 		// decides what joining a room does.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnJoinedRoom_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_31975352);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975352);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnJoinedRoom_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe void OnLeftRoom()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc_31975353 = default(nint);
+		nint exc = default(nint);
 		// Any exception thrown by the native implementation is captured in the slot and raised on
 		// the managed side by the next step.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnLeftRoom_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_31975353);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975353);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMatchmakingCallbacks.NativeMethodInfoPtr_OnLeftRoom_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

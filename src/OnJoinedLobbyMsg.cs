@@ -35,9 +35,9 @@ public class OnJoinedLobbyMsg : Il2CppSystem.Object
 	{
 		// An exception thrown inside the native constructor is returned through this slot, and the
 		// next step rethrows it as a managed exception.
-		nint exc_31975342 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(OnJoinedLobbyMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_31975342);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975342);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(OnJoinedLobbyMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -33,9 +33,9 @@ public class OnLeftLobbyMsg : Il2CppSystem.Object
 	{
 		// Receives any native exception from the constructor call so it can be surfaced as a
 		// managed exception right after.
-		nint exc_31975345 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(OnLeftLobbyMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc_31975345);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975345);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(OnLeftLobbyMsg.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -66,14 +66,14 @@ public class OnLobbyStatisticsUpdateMsg : Il2CppSystem.Object
 	public unsafe OnLobbyStatisticsUpdateMsg(List<TypedLobbyInfo> lobbyStatistics)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnLobbyStatisticsUpdateMsg>.NativeClassPtr))
 	{
-		nint exc_31975349 = default(nint);
+		nint exc = default(nint);
 		// The list pointer, or 0 for null, goes into a one-element argument array as the native
 		// invoke expects.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(lobbyStatistics);
-		IL2CPP.il2cpp_runtime_invoke(OnLobbyStatisticsUpdateMsg.NativeMethodInfoPtr__ctor_Internal_Void_List_1_TypedLobbyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_31975349);
+		IL2CPP.il2cpp_runtime_invoke(OnLobbyStatisticsUpdateMsg.NativeMethodInfoPtr__ctor_Internal_Void_List_1_TypedLobbyInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Rethrows any exception raised by the native constructor as a managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975349);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public OnLobbyStatisticsUpdateMsg(nint pointer)

@@ -66,13 +66,13 @@ public class OnRoomListUpdateMsg : Il2CppSystem.Object
 	public unsafe OnRoomListUpdateMsg(List<RoomInfo> roomList)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnRoomListUpdateMsg>.NativeClassPtr))
 	{
-		nint exc_31975347 = default(nint);
+		nint exc = default(nint);
 		// The native constructor receives its single argument as an array of one pointer. A null
 		// list is passed as 0.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(roomList);
-		IL2CPP.il2cpp_runtime_invoke(OnRoomListUpdateMsg.NativeMethodInfoPtr__ctor_Internal_Void_List_1_RoomInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_31975347);
-		Il2CppException.RaiseExceptionIfNecessary(exc_31975347);
+		IL2CPP.il2cpp_runtime_invoke(OnRoomListUpdateMsg.NativeMethodInfoPtr__ctor_Internal_Void_List_1_RoomInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
