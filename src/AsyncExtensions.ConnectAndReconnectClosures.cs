@@ -106,12 +106,11 @@ namespace Photon.Realtime
                 // The exception check runs before the result is inspected, since the result
                 // pointer carries no usable value when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Threading.Tasks.Task task;
                 // A zero result maps to null rather than to a wrapper around address zero.
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr3);
+                    task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr2);
                 }
                 else
                 {
@@ -404,12 +403,11 @@ namespace Photon.Realtime
                 // only after the exception check on the next line.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AsyncExtensions.__c__DisplayClass2_0.NativeMethodInfoPtr__ReconnectAndRejoinAsync_b__0_Internal_Task_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Threading.Tasks.Task<short> task;
                 // Zero maps to null, so callers must check the task for null before awaiting it.
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<short>>(intPtr3);
+                    task = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<short>>(intPtr2);
                 }
                 else
                 {

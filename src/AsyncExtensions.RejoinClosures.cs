@@ -116,12 +116,11 @@ namespace Photon.Realtime
                     // it takes no parameters. The returned pointer is the task object, or zero.
                     System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__RejoinRoomAsync_b__0_Internal_Task_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)0, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    System.IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Threading.Tasks.Task<short> @object;
                     // A zero result maps to null rather than to a wrapper around a null pointer.
                     // Otherwise the pool supplies a Task<short> wrapper that managed code can
                     // inspect.
-                    if (intPtr2 == (global::System.IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
 
                     {
                         @object = null;
@@ -129,7 +128,7 @@ namespace Photon.Realtime
 
                     else
                     {
-                        @object = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<short>>(intPtr3);
+                        @object = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<short>>(intPtr2);
                     }
 
                     return @object;

@@ -306,10 +306,9 @@ namespace Photon.Realtime
 				// object itself is the receiver.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__WaitForDisconnect_b__0_Internal_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				// A zero result means the native method returned no task and maps to null;
 				// otherwise the pooled wrapper for that task is returned.
-				return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Task>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Task>(intPtr) : null;
 			}
 
 			/// <summary>

@@ -72,7 +72,6 @@ namespace Photon.Realtime
                 // Turns a non-zero exception pointer into a managed exception, so the result
                 // pointer is never used after a native failure.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Threading.Tasks.Task<short> result;
                 // A zero result means the native getter returned null. It is mapped to null rather
                 // than to a wrapper around a zero pointer.
@@ -84,7 +83,7 @@ namespace Photon.Realtime
                 {
                     // Il2CppObjectPool.Get returns a managed wrapper of the requested generic type
                     // for this native pointer.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<short>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<short>>(intPtr2);
                 }
                 return result;
             }
@@ -104,7 +103,6 @@ namespace Photon.Realtime
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AsyncOperationHandler.NativeMethodInfoPtr_get_CompletionSource_Public_get_TaskCompletionSource_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Threading.Tasks.TaskCompletionSource<short> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -112,7 +110,7 @@ namespace Photon.Realtime
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<short>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.TaskCompletionSource<short>>(intPtr2);
                 }
                 return result;
             }
@@ -166,7 +164,6 @@ namespace Photon.Realtime
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AsyncOperationHandler.NativeMethodInfoPtr_get_Disposables_Public_get_ConcurrentQueue_1_IDisposable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.Concurrent.ConcurrentQueue<Il2CppSystem.IDisposable> result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -174,7 +171,7 @@ namespace Photon.Realtime
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Concurrent.ConcurrentQueue<Il2CppSystem.IDisposable>>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Concurrent.ConcurrentQueue<Il2CppSystem.IDisposable>>(intPtr2);
                 }
                 return result;
             }

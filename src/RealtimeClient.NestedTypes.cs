@@ -39,7 +39,7 @@ namespace Photon.Realtime
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_callbackTargets);
 				IntPtr intPtr2 = (IntPtr)(*(void**)(void*)intPtr);
 				HashSet<Il2CppSystem.Object> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -84,7 +84,7 @@ namespace Photon.Realtime
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_CallbackMessage);
 				IntPtr intPtr2 = (IntPtr)(*(void**)(void*)intPtr);
 				EventBetter result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -112,7 +112,7 @@ namespace Photon.Realtime
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_paramDictionaryPool);
 				IntPtr intPtr2 = (IntPtr)(*(void**)(void*)intPtr);
 				Pool<ParameterDictionary> result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -185,15 +185,14 @@ namespace Photon.Realtime
 				// pointer, which becomes null if zero and a pooled wrapper otherwise.
 				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RealtimeClient.__c.NativeMethodInfoPtr___ctor_b__142_0_Internal_ParameterDictionary_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				ParameterDictionary result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<ParameterDictionary>(intPtr3);
+					result = Il2CppObjectPool.Get<ParameterDictionary>(intPtr2);
 				}
 				return result;
 			}
@@ -235,15 +234,14 @@ namespace Photon.Realtime
 				{
 					IntPtr intPtr;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(RealtimeClient.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					RealtimeClient.__c result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<RealtimeClient.__c>(intPtr2);
+						result = Il2CppObjectPool.Get<RealtimeClient.__c>(intPtr);
 					}
 					return result;
 				}
@@ -265,15 +263,14 @@ namespace Photon.Realtime
 				{
 					IntPtr intPtr;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(RealtimeClient.__c.NativeFieldInfoPtr___9__142_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Func<ParameterDictionary> result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Func<ParameterDictionary>>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Func<ParameterDictionary>>(intPtr);
 					}
 					return result;
 				}
@@ -295,15 +292,14 @@ namespace Photon.Realtime
 				{
 					IntPtr intPtr;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(RealtimeClient.__c.NativeFieldInfoPtr___9__142_1, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Action<ParameterDictionary> result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Action<ParameterDictionary>>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Action<ParameterDictionary>>(intPtr);
 					}
 					return result;
 				}

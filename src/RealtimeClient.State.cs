@@ -149,10 +149,9 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_CurrentLobby_Public_get_TypedLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A zero pointer means the native client returned no lobby and maps to null;
 				// otherwise Il2CppObjectPool supplies a managed wrapper for that pointer.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedLobby>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedLobby>(intPtr2);
 			}
 			// Writes the lobby through its native setter; a null value is passed as a zero
 			// pointer.
@@ -241,10 +240,9 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_CurrentRoom_Public_get_Room_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// Same null mapping as CurrentLobby: zero becomes null; any other pointer is
 				// wrapped through Il2CppObjectPool.
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Room>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Room>(intPtr2);
 			}
 			// Assigns the native room; a null Room is sent as a zero pointer.
 			[CallerCount(0)]

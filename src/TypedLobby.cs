@@ -117,8 +117,7 @@ public class TypedLobby : Il2CppSystem.Object
 			// maps to null; otherwise the pool supplies the wrapper for that native object.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TypedLobby.NativeMethodInfoPtr_get_Default_Public_Static_get_TypedLobby_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedLobby>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedLobby>(intPtr2);
 		}
 	}
 
@@ -214,8 +213,7 @@ public class TypedLobby : Il2CppSystem.Object
 			// The runtime copies the static field's object pointer into the local. A zero pointer
 			// then maps to null, as in Default.
 			IL2CPP.il2cpp_field_static_get_value(TypedLobby.NativeFieldInfoPtr_DefaultLobby, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedLobby>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TypedLobby>(intPtr);
 		}
 		set
 		{

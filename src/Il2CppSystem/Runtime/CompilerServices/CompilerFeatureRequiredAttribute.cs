@@ -134,8 +134,7 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
 			// Each assignment creates a fresh native string from the managed value before handing
 			// it to the static field setter.
 			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			void* value2 = (void*)intPtr;
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RefStructs, value2);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RefStructs, (void*)intPtr);
 		}
 	}
 
@@ -151,8 +150,7 @@ public sealed class CompilerFeatureRequiredAttribute : Il2CppSystem.Attribute
 		set
 		{
 			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			void* value2 = (void*)intPtr;
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RequiredMembers, value2);
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RequiredMembers, (void*)intPtr);
 		}
 	}
 
