@@ -31,7 +31,7 @@ namespace Photon.Realtime
                     // returns a managed wrapper for the native handler.
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<AsyncOperationHandler>(valuePtr);
                     }
@@ -40,8 +40,8 @@ namespace Photon.Realtime
                     // value converts to a zero pointer, which clears the field.
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -53,14 +53,14 @@ namespace Photon.Realtime
                 {
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<AsyncExtensions.__c__DisplayClass8_0>(valuePtr);
                     }
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass8_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             } // Photon.Realtime.AsyncExtensions.<>c__DisplayClass8_1
@@ -98,7 +98,7 @@ namespace Photon.Realtime
                     // parameterless constructor next runs its body on the new object, and any
                     // exception it raises comes back through intPtr.
                     System.IntPtr intPtr;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)0, out intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out intPtr);
                     // Turns a non-zero exception pointer into a managed exception, so a failed
                     // native constructor surfaces to the caller instead of leaving a half-built
                     // object unnoticed.
@@ -110,11 +110,11 @@ namespace Photon.Realtime
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2024663, XrefRangeEnd = 2024718, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public unsafe Il2CppSystem.Threading.Tasks.Task<short> _RejoinRoomAsync_b__0()
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr intPtr;
                     // Invokes the native method on this object with a null argument array, since
                     // it takes no parameters. The returned pointer is the task object, or zero.
-                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__RejoinRoomAsync_b__0_Internal_Task_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)0, out intPtr);
+                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RejoinRoomAsync_b__0_Internal_Task_1_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     Il2CppSystem.Threading.Tasks.Task<short> @object;
                     // A zero result maps to null rather than to a wrapper around a null pointer.
@@ -147,17 +147,17 @@ namespace Photon.Realtime
                     // whatever reference the native object holds at that moment.
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_client));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_client));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<RealtimeClient>(valuePtr);
                     }
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Uses the same write-barrier store as the other reference setters.
                         // Assigning null leaves the client slot zero, after which the getter
                         // returns null.
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_client)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_client)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -167,12 +167,12 @@ namespace Photon.Realtime
                     // read.
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName));
                         return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)fieldPtr);
                     }
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Converts the managed value to a native string before the write-barrier
                         // store, because the native field can only hold a native string reference.
                         IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomName)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -187,14 +187,14 @@ namespace Photon.Realtime
                 {
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ticket));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ticket));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(valuePtr);
                     }
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ticket)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ticket)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -204,14 +204,14 @@ namespace Photon.Realtime
                     // at the offset, with no pointer to follow and no null case.
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_throwOnError));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_throwOnError));
                         return *(bool*)fieldPtr;
                     }
                     // A value field needs no write barrier, so the setter writes straight into the
                     // object's memory at the field offset.
                     set
                     {
-                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_throwOnError)) = value;
+                        *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_throwOnError)) = value;
                     }
                 }
 
@@ -221,14 +221,14 @@ namespace Photon.Realtime
                     // object is returned.
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<AsyncConfig>(valuePtr);
                     }
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             } // Photon.Realtime.AsyncExtensions.<>c__DisplayClass9_0
@@ -266,7 +266,7 @@ namespace Photon.Realtime
                     // class pointer, then run the native parameterless constructor and rethrow any
                     // failure it reports.
                     System.IntPtr intPtr;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)0, out intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -275,16 +275,16 @@ namespace Photon.Realtime
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2024718, XrefRangeEnd = 2024725, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public unsafe void _RejoinRoomAsync_b__1(OnDisconnectedMsg m)
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A one-slot argument array on the stack carries the message's native pointer.
                     // A null message converts to a zero pointer, so the native method receives a
                     // null argument.
                     IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)m);
+                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
                     System.IntPtr intPtr;
                     // Runs the disconnect-message method on this object. Any native exception is
                     // rethrown before the wrapper returns.
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__RejoinRoomAsync_b__1_Internal_Void_OnDisconnectedMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RejoinRoomAsync_b__1_Internal_Void_OnDisconnectedMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -292,13 +292,13 @@ namespace Photon.Realtime
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public unsafe void _RejoinRoomAsync_b__2(OnJoinedRoomMsg m)
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Uses the same one-slot argument setup as the disconnect method, here for an
                     // OnJoinedRoomMsg.
                     IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)m);
+                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
                     System.IntPtr intPtr;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__RejoinRoomAsync_b__2_Internal_Void_OnJoinedRoomMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RejoinRoomAsync_b__2_Internal_Void_OnJoinedRoomMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -306,12 +306,12 @@ namespace Photon.Realtime
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2024725, XrefRangeEnd = 2024736, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 public unsafe void _RejoinRoomAsync_b__3(OnJoinRoomFailedMsg m)
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Uses the same argument setup again, this time for an OnJoinRoomFailedMsg.
                     IntPtr* ptr = stackalloc IntPtr[1];
-                    *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)m);
+                    *ptr = IL2CPP.Il2CppObjectBaseToPtr(m);
                     System.IntPtr intPtr;
-                    IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)NativeMethodInfoPtr__RejoinRoomAsync_b__3_Internal_Void_OnJoinRoomFailedMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RejoinRoomAsync_b__3_Internal_Void_OnJoinRoomFailedMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -325,14 +325,14 @@ namespace Photon.Realtime
                     {
                         // Each instance of this class carries its own handler slot, kept apart
                         // from the state stored in the linked __c__DisplayClass9_0.
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<AsyncOperationHandler>(valuePtr);
                     }
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -345,7 +345,7 @@ namespace Photon.Realtime
                 {
                     get
                     {
-                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass9_0_0));
+                        System.IntPtr fieldPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass9_0_0));
                         System.IntPtr valuePtr = *(System.IntPtr*)fieldPtr;
                         return valuePtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<AsyncExtensions.__c__DisplayClass9_0>(valuePtr);
                     }
@@ -353,8 +353,8 @@ namespace Photon.Realtime
                     // getter returns null.
                     set
                     {
-                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass9_0_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                        IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass9_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             } // Photon.Realtime.AsyncExtensions.<>c__DisplayClass9_1

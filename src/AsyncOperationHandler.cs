@@ -146,7 +146,7 @@ namespace Photon.Realtime
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // il2cpp_object_unbox yields the address of the raw value inside the box, which is
                 // read directly as a bool.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -288,7 +288,7 @@ namespace Photon.Realtime
             {
                 // The field address is the object's address plus the field's byte offset. For an
                 // object at address A and an offset of 16, the pointer is read from A + 16.
-                IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__result)));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__result));
                 Il2CppSystem.Threading.Tasks.TaskCompletionSource<short> result;
                 // A zero field value maps to null, as in the invoking getters.
                 if (intPtr == IntPtr.Zero)
@@ -303,11 +303,11 @@ namespace Photon.Realtime
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through il2cpp_gc_wbarrier_set_field so the garbage collector's
                 // write barrier records the new reference. A plain pointer write could leave the
                 // collector unaware of it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__result))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__result)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -319,7 +319,7 @@ namespace Photon.Realtime
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__cancellation)));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__cancellation));
                 Il2CppSystem.Threading.CancellationTokenSource result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -333,9 +333,9 @@ namespace Photon.Realtime
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier store as _result. A null value is stored as zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__cancellation))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__cancellation)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -347,7 +347,7 @@ namespace Photon.Realtime
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Disposables_k__BackingField)));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Disposables_k__BackingField));
                 Il2CppSystem.Collections.Concurrent.ConcurrentQueue<Il2CppSystem.IDisposable> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -361,8 +361,8 @@ namespace Photon.Realtime
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Disposables_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Disposables_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -372,14 +372,14 @@ namespace Photon.Realtime
             {
                 // Reads the stored native string pointer at its offset and converts it to a
                 // managed string.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)((IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Name_k__BackingField))));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Name_k__BackingField)));
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Builds a native string from value and stores it through the write barrier,
                 // bypassing the native Name setter.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((void*)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Name_k__BackingField))), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AsyncOperationHandler.NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 

@@ -34,8 +34,8 @@ public class ConnectionServiceScope : Il2CppSystem.Object
 		{
 			// The field address is the native object's base plus the field offset, and the call
 			// fails when this wrapper holds no native object.
-			IntPtr x = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationTokenSource));
-			IntPtr intPtr = *(IntPtr*)(void*)x;
+			IntPtr x = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationTokenSource));
+			IntPtr intPtr = *(IntPtr*)x;
 			// A zero pointer becomes null; otherwise the object pool supplies a managed wrapper
 			// for the native token source.
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.CancellationTokenSource>(intPtr);
@@ -45,7 +45,7 @@ public class ConnectionServiceScope : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the native collector tracks the new
 			// reference. A null value is stored as a zero pointer, which clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationTokenSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

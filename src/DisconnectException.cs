@@ -23,16 +23,16 @@ public class DisconnectException : Il2CppSystem.Exception
 	{
 		get
 		{
-			IntPtr x = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cause));
+			IntPtr x = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cause));
 			// The enum is read straight from native memory. As a value type it needs no pool
 			// lookup or null mapping.
-			return *(DisconnectCause*)(void*)x;
+			return *(DisconnectCause*)x;
 		}
 		// The store writes the enum in place with no write barrier, because no object reference
 		// changes.
 		set
 		{
-			*(DisconnectCause*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cause)) = value;
+			*(DisconnectCause*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Cause)) = value;
 		}
 	}
 

@@ -14,14 +14,14 @@ public class IErrorInfoCallback : Il2CppObjectBase
 	[CallerCount(0)]
 	public unsafe virtual void OnErrorInfo(ErrorInfo errorInfo)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)errorInfo);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(errorInfo);
 		// il2cpp_object_get_virtual_method maps the abstract method handle onto the implementation
 		// in the object's own native class, so the call reaches the concrete handler rather than
 		// the abstract declaration. Native exceptions come back through val.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnErrorInfo_Public_Abstract_Virtual_New_Void_ErrorInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnErrorInfo_Public_Abstract_Virtual_New_Void_ErrorInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -40,14 +40,14 @@ public class OnFriendListUpdateMsg : Il2CppSystem.Object
     {
         get
         {
-            IntPtr __fieldValue = *(IntPtr*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_friendList));
+            IntPtr __fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_friendList));
             // A zero field value yields null rather than a wrapper; otherwise the object pool
             // supplies the managed wrapper for that native address.
             return __fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<FriendInfo>>(__fieldValue);
         }
         // Stores the new reference through the write barrier so the native garbage collector sees
         // it; a plain pointer write would bypass that tracking.
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_friendList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_friendList), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_friendList;

@@ -23,15 +23,15 @@ public class OperationException : Il2CppSystem.Exception
 	{
 		get
 		{
-			IntPtr x = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorCode));
+			IntPtr x = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorCode));
 			// Reads two bytes at the field offset as a signed value, so codes range from -32768 to
 			// 32767.
-			return *(short*)(void*)x;
+			return *(short*)x;
 		}
 		// The setter writes in place, and the native exception sees the new code immediately.
 		set
 		{
-			*(short*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorCode)) = value;
+			*(short*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorCode)) = value;
 		}
 	}
 

@@ -55,7 +55,7 @@ namespace Photon.Realtime
 				// Stores the new reference through il2cpp_gc_wbarrier_set_field rather than a
 				// plain pointer write, so the native garbage collector registers the store;
 				// passing null writes a zero pointer.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_callbackTargets))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_callbackTargets), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -65,11 +65,11 @@ namespace Photon.Realtime
 			{
 				// The enum is stored inline as a value, so it is read and written as raw memory at
 				// the field's address without wrapping or a write barrier.
-				return *(RealtimeClient.ClientWorkflowOption*)((void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_clientWorkflow)));
+				return *(RealtimeClient.ClientWorkflowOption*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_clientWorkflow));
 			}
 			set
 			{
-				*(RealtimeClient.ClientWorkflowOption*)((void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_clientWorkflow))) = value;
+				*(RealtimeClient.ClientWorkflowOption*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_clientWorkflow)) = value;
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Photon.Realtime
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_CallbackMessage))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_CallbackMessage), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace Photon.Realtime
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)(intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_paramDictionaryPool))), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_paramDictionaryPool), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -94,7 +94,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed; il2cpp_object_unbox yields a pointer to the raw value,
 		// which is read as a managed bool.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -114,7 +114,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpFindFriends_Public_Boolean_Il2CppStringArray_FindFriendsArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -131,7 +131,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(lobby);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RealtimeClient.NativeMethodInfoPtr_OpJoinLobby_Public_Virtual_New_Boolean_TypedLobby_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -147,7 +147,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		IntPtr* args = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpLeaveLobby_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -164,7 +164,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(joinRandomRoomArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpJoinRandomRoom_Public_Boolean_JoinRandomRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -182,7 +182,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(createRoomArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpJoinRandomOrCreateRoom_Public_Boolean_JoinRandomRoomArgs_EnterRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -198,7 +198,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(enterRoomArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpCreateRoom_Public_Boolean_EnterRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -215,7 +215,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(enterRoomArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpJoinOrCreateRoom_Public_Boolean_EnterRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -231,7 +231,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(enterRoomArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpJoinRoom_Public_Boolean_EnterRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -248,7 +248,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(opArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpCreateRoomIntern_Private_Boolean_EnterRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -265,7 +265,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(opArgs);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpJoinRoomIntern_Private_Boolean_EnterRoomArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -282,7 +282,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(ticket);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpRejoinRoom_Public_Boolean_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -302,7 +302,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(expectedProperties);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpSetCustomPropertiesOfRoom_Public_Boolean_PhotonHashtable_PhotonHashtable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -320,7 +320,7 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(expectedProperties);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_OpSetPropertiesOfRoom_FamOrAssem_Boolean_PhotonHashtable_PhotonHashtable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
 	/// <summary>
@@ -340,6 +340,6 @@ public partial class RealtimeClient : Il2CppSystem.Object
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(groupsToAdd);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RealtimeClient.NativeMethodInfoPtr_OpChangeGroups_Public_Virtual_New_Boolean_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 }

@@ -188,7 +188,7 @@ namespace Photon.Realtime
             // Value-type results come back boxed, so the object is unboxed and its raw bytes are
             // read as T. T must therefore have the same size and layout as the native return type,
             // or the wrong bytes are read. A zero result is not checked for here.
-            return *(T*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(T*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }

@@ -114,7 +114,7 @@ namespace Photon.Realtime
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns the enum boxed; unboxing yields a pointer to its value,
 				// which is copied out by the dereference.
-				return *(DisconnectCause*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(DisconnectCause*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_InLobby_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_InRoom_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_PlayersOnMasterCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_PlayersInRoomsCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -323,7 +323,7 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_RoomsCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -340,7 +340,7 @@ namespace Photon.Realtime
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_get_IsFetchingFriendList_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace Photon.Realtime
 			// the bool result is then unboxed as in the getters.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RealtimeClient.NativeMethodInfoPtr_ConnectUsingSettings_Public_Virtual_New_Boolean_AppSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -470,7 +470,7 @@ namespace Photon.Realtime
 			void** ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RealtimeClient.NativeMethodInfoPtr_ClientTypeChecks_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>

@@ -41,7 +41,7 @@ namespace Photon.Realtime
         // being asked to wrap an invalid address; otherwise Il2CppObjectPool.Get supplies a
         // managed wrapper for the native object.
         if (obj == IntPtr.Zero)
-          managed_value = (ConnectionCallbacksContainer)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ConnectionCallbacksContainer>(obj);
         return managed_value;
@@ -50,13 +50,13 @@ namespace Photon.Realtime
       {
         // The object base is kept apart from the slot address because the write-barrier call needs
         // both the owning object and the slot inside it.
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_ConnectionCallbackTargets);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
         // A null value becomes IntPtr.Zero, which clears the native field so that the getter then
         // returns null. Otherwise the wrapper's Pointer, the address of the native object it
         // wraps, is stored.
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         // The write goes through il2cpp_gc_wbarrier_set_field instead of a raw pointer store so
         // that the IL2CPP garbage collector records the new reference held by this object. A plain
         // store would bypass that barrier.
@@ -77,19 +77,19 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         MatchMakingCallbacksContainer managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (MatchMakingCallbacksContainer)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MatchMakingCallbacksContainer>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_MatchMakingCallbackTargets);
         // Every type stored in these slots derives from Il2CppObjectBase, which is what lets the
         // setter reach Pointer the same way for each of them.
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -107,17 +107,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         InRoomCallbacksContainer managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (InRoomCallbacksContainer)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<InRoomCallbacksContainer>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_InRoomCallbackTargets);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -135,17 +135,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         LobbyCallbacksContainer managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (LobbyCallbacksContainer)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<LobbyCallbacksContainer>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_LobbyCallbackTargets);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -163,17 +163,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         ErrorInfoCallbacksContainer managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (ErrorInfoCallbacksContainer)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ErrorInfoCallbacksContainer>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_ErrorInfoCallbackTargets);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -189,13 +189,13 @@ namespace Photon.Realtime
       {
         // Exactly sizeof(DisconnectCause) bytes are read from the slot, so the managed enum and
         // the native field must have the same size.
-        return *(DisconnectCause*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__DisconnectedCause_k__BackingField));
+        return *(DisconnectCause*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__DisconnectedCause_k__BackingField));
       }
       // The write lands in native memory at once. Every get re-reads that memory, so native code
       // and later managed reads both see the new value.
       set
       {
-        *(DisconnectCause*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__DisconnectedCause_k__BackingField)) = value;
+        *(DisconnectCause*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__DisconnectedCause_k__BackingField)) = value;
       }
     }
 
@@ -213,17 +213,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         SystemConnectionSummary managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (SystemConnectionSummary)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SystemConnectionSummary>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_SystemConnectionSummary);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -241,17 +241,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         TypedLobby managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (TypedLobby)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TypedLobby>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentLobby_k__BackingField);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -269,17 +269,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         TypedLobby managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (TypedLobby)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TypedLobby>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_targetLobbyCache);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -304,10 +304,10 @@ namespace Photon.Realtime
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_lobbyStatistics);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -325,17 +325,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         Player managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (Player)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_LocalPlayer);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -353,17 +353,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         Room managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (Room)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Room>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentRoom_k__BackingField);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -376,11 +376,11 @@ namespace Photon.Realtime
     {
       get
       {
-        return *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersOnMasterCount_k__BackingField));
+        return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersOnMasterCount_k__BackingField));
       }
       set
       {
-        *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersOnMasterCount_k__BackingField)) = value;
+        *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersOnMasterCount_k__BackingField)) = value;
       }
     }
 
@@ -391,11 +391,11 @@ namespace Photon.Realtime
     {
       get
       {
-        return *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersInRoomsCount_k__BackingField));
+        return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersInRoomsCount_k__BackingField));
       }
       set
       {
-        *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersInRoomsCount_k__BackingField)) = value;
+        *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__PlayersInRoomsCount_k__BackingField)) = value;
       }
     }
 
@@ -407,11 +407,11 @@ namespace Photon.Realtime
     {
       get
       {
-        return *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__RoomsCount_k__BackingField));
+        return *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__RoomsCount_k__BackingField));
       }
       set
       {
-        *(int*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__RoomsCount_k__BackingField)) = value;
+        *(int*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__RoomsCount_k__BackingField)) = value;
       }
     }
 
@@ -423,11 +423,11 @@ namespace Photon.Realtime
     {
       get
       {
-        return *(JoinType*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_lastJoinType));
+        return *(JoinType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_lastJoinType));
       }
       set
       {
-        *(JoinType*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_lastJoinType)) = value;
+        *(JoinType*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_lastJoinType)) = value;
       }
     }
 
@@ -444,17 +444,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         EnterRoomArgs managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (EnterRoomArgs)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EnterRoomArgs>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_enterRoomArgumentsCache);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -472,17 +472,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         OperationResponse managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (OperationResponse)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<OperationResponse>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_failedRoomEntryOperation);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -523,10 +523,10 @@ namespace Photon.Realtime
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_friendListRequested);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -541,11 +541,11 @@ namespace Photon.Realtime
       {
         // Reads the native string address at the field's offset and hands it to
         // Il2CppStringToManaged, which produces the managed string that is returned.
-        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentCluster_k__BackingField)));
+        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentCluster_k__BackingField)));
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentCluster_k__BackingField);
         // ManagedStringToIl2Cpp creates a native string from the managed value, and that native
         // object is what the slot will reference.
@@ -563,11 +563,11 @@ namespace Photon.Realtime
     {
       get
       {
-        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentRegion_k__BackingField)));
+        return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentRegion_k__BackingField)));
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr__CurrentRegion_k__BackingField);
         var num = IL2CPP.ManagedStringToIl2Cpp(value);
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
@@ -587,17 +587,17 @@ namespace Photon.Realtime
         var obj = *(System.IntPtr*)intPtr;
         RegionHandler managed_value;
         if (obj == IntPtr.Zero)
-          managed_value = (RegionHandler)null;
+          managed_value = null;
         else
           managed_value = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RegionHandler>(obj);
         return managed_value;
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_RegionHandler);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }
@@ -623,10 +623,10 @@ namespace Photon.Realtime
       }
       set
       {
-        var intPtr1 = (IntPtr)this.Pointer;
+        var intPtr1 = this.Pointer;
         var intPtr2 = intPtr1 + (int)IL2CPP.il2cpp_field_get_offset(RealtimeClient.NativeFieldInfoPtr_callbackTargetChanges);
         var il2CppObjectBase = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value;
-        var num = (IntPtr)(il2CppObjectBase != null ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)il2CppObjectBase).Pointer : IntPtr.Zero);
+        var num = il2CppObjectBase != null ? il2CppObjectBase.Pointer : IntPtr.Zero;
         IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, intPtr2, num);
       }
     }

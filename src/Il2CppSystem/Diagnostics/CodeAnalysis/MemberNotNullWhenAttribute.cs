@@ -52,7 +52,7 @@ public sealed partial class MemberNotNullWhenAttribute : Il2CppSystem.Attribute
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed boolean, so the box is unwrapped and its data read
 			// as a bool.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -78,14 +78,14 @@ public sealed partial class MemberNotNullWhenAttribute : Il2CppSystem.Attribute
 		{
 			// The field's address is the object's native pointer plus the field offset, so an
 			// object at 0x1000 with offset 16 gives 0x1010; this read bypasses the native getter.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReturnValue_k__BackingField));
-			return *(bool*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReturnValue_k__BackingField));
+			return *(bool*)intPtr;
 		}
 		// Stores the flag as a single byte at the same computed address, 1 for true and 0 for
 		// false.
 		set
 		{
-			*(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReturnValue_k__BackingField)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReturnValue_k__BackingField)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -93,8 +93,8 @@ public sealed partial class MemberNotNullWhenAttribute : Il2CppSystem.Attribute
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Members_k__BackingField));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Members_k__BackingField));
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
 		}
 		set
@@ -102,7 +102,7 @@ public sealed partial class MemberNotNullWhenAttribute : Il2CppSystem.Attribute
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the runtime's write barrier rather than a raw write, so the
 			// native garbage collector records the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Members_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Members_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
