@@ -19,8 +19,6 @@ namespace Photon.Realtime
 {
     public static partial class AsyncExtensions
     {
-        #region IMPLEMENTATION
-
             public sealed partial class __c__DisplayClass8_1 : Il2CppSystem.Object
             {
                 // Properties
@@ -358,6 +356,5 @@ namespace Photon.Realtime
                     }
                 }
             } // Photon.Realtime.AsyncExtensions.<>c__DisplayClass9_1
-        #endregion
     } // Photon.Realtime.AsyncExtensions
 } // Photon.Realtime

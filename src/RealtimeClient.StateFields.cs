@@ -8,8 +8,6 @@
  * dereference, string fields are converted in each direction, and one static int is read-only
  * through the runtime's static field accessor.
  */
-#nullable enable
-
 using System;
 using Il2CppInterop.Runtime;
 using Photon.Client;
